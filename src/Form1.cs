@@ -214,7 +214,7 @@ namespace Solitario {
             indDenari = -1;
             cardsFinished = false;
             grafica_avvia();
-            ges.mescolaMazzo(ref mazzo);
+            DeckShuffler.mescolaMazzo(ref mazzo);
             ncardTot = 40;
             grafica_mostraMazzo();
             Console.WriteLine("Metto a terra 6 carte");
@@ -272,7 +272,7 @@ namespace Solitario {
             ncardTot = ncardTot - 6;
             // ----- fine passaggio prime sei carte a terra
             grafica_mostraTUTTIPT();
-            // With false, viewPileTerra only fills the speech queue and says nothing at the deal.
+            // With false, viewPileTerra speaks the ground piles without letting Control stop them.
             viewPileTerra(false, false);
             grafica_mostraTUTTIASSI();
             viewPileSemi(false, false);
@@ -529,8 +529,8 @@ namespace Solitario {
         }
 
         /// <summary>
-        /// canBeStopped both allows a Control press to interrupt and decides whether anything is
-        /// spoken. With false, the queue is only filled.
+        /// canBeStopped allows a Control press to interrupt the readout. With false, the piles are
+        /// still spoken, as at the deal.
         /// </summary>
         void viewPileTerra(bool canBeStopped, bool sayCarta) {
             isStoppable = canBeStopped;
@@ -581,8 +581,7 @@ namespace Solitario {
                 Console.WriteLine("Pila 6 carta " + pT6.Last().getName());
                 stClipQueue.Enqueue(pT6.Last().getName());
             }
-            if(canBeStopped)
-                sayList(canBeStopped);
+            sayList(canBeStopped);
         }
 
         Result utilizzaPila() {
