@@ -35,12 +35,14 @@ namespace Solitario.Tests
         TextWriter console;
         CultureInfo cultura;
         System.Windows.Forms.Timer risponditore;
-        protected List<Form> dialoghi = new List<Form>();
-        Func<Form, bool> risposta = f => true;
+        protected List<Form> dialoghi;
+        Func<Form, bool> risposta;
 
         [SetUp]
         public void Prepara()
         {
+            dialoghi = new List<Form>();
+            risposta = f => true;
             cultura = Thread.CurrentThread.CurrentCulture;
             console = Console.Out;
             uscita = new StringWriter();
@@ -92,7 +94,7 @@ namespace Solitario.Tests
                 bool si = risposta(f);
                 var bottoni = Tutti<Button>(f);
                 Button b = bottoni.FirstOrDefault(x => x.Text == "OK") ??
-                    bottoni.First(x => x.DialogResult == (si ? DialogResult.Yes : DialogResult.No));
+                    bottoni.First(x => x.Text == (si ? "Yes" : "No"));
                 b.PerformClick();
             }
         }
@@ -112,7 +114,15 @@ namespace Solitario.Tests
 
         protected T Campo<T>(string nome)
         {
-            return (T)typeof(Form1).GetField(nome, Privato).GetValue(tavolo);
+            return Campo<T>(tavolo, nome);
+        }
+
+        protected static T Campo<T>(Form f, string nome)
+        {
+            Type t = f.GetType();
+            while (t.GetField(nome, Privato) == null)
+                t = t.BaseType;
+            return (T)t.GetField(nome, Privato).GetValue(f);
         }
 
         protected void Imposta(string nome, object valore)
@@ -134,6 +144,14 @@ namespace Solitario.Tests
         internal CardSol[] Seme(Seme s)
         {
             return Campo<CardSol[]>("p" + s);
+        }
+
+        /// <summary>the values of every card on the table and in hand, in order</summary>
+        protected IEnumerable<int> Carte()
+        {
+            return Campo<List<CardSol>>("mazzo").Concat(Enumerable.Range(1, 7).SelectMany(n => Pila(n)))
+                .Concat(Enum.GetValues(typeof(Seme)).Cast<Seme>().SelectMany(s => Seme(s)))
+                .Concat(new[] { InMano }).Select(c => c.getValue()).Where(v => v > 0).OrderBy(v => v);
         }
 
         internal CardSol InMano
