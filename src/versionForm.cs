@@ -30,6 +30,8 @@ namespace Solitario
         /// </summary>
         private void OKBtn_Click(object sender, EventArgs e)
         {
+            // The modal loop ends through DialogResult, so the main window is enabled again.
+            DialogResult = DialogResult.OK;
             Dispose();
         }
 

@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Text;
 using System.Threading;
 using NUnit.Framework;
@@ -23,6 +24,7 @@ namespace Solitario.Tests
         public Programma(string lingua, string config)
         {
             File.WriteAllText(Config, config);
+            var prima = Finestre();
             var avvio = new ProcessStartInfo("mono", "Solitario.exe")
             {
                 WorkingDirectory = Cartella,
@@ -36,7 +38,12 @@ namespace Solitario.Tests
             processo.OutputDataReceived += (s, e) => { lock (uscita) uscita.AppendLine(e.Data); };
             processo.BeginOutputReadLine();
             Assert.IsTrue(Attendi("Posizione Attendo input"), Uscita);
-            Finestra = Esegui("xdotool", "search --name ^Solitario$").Split('\n')[0];
+            Finestra = Finestre().Except(prima).First();
+        }
+
+        static string[] Finestre()
+        {
+            return Esegui("xdotool", "search --name ^Solitario$").Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries);
         }
 
         public string Uscita

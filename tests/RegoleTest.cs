@@ -171,7 +171,7 @@ namespace Solitario.Tests
         }
 
         [Test]
-        public void in_silenzio_control_V_mostra_la_versione_con_il_logo()
+        public void in_silenzio_control_V_mostra_la_versione_con_il_logo_e_poi_il_gioco_continua()
         {
             Avvia(true, true, true);
             string testo = null;
@@ -184,6 +184,7 @@ namespace Solitario.Tests
             Version v = Assembly.GetEntryAssembly().GetName().Version;
             StringAssert.EndsWith("\nVersione " + v.Major + "." + v.Minor, testo);
             Assert.IsTrue(logo);
+            Assert.IsTrue(tavolo.Enabled);
         }
     }
 }

@@ -59,12 +59,13 @@ namespace Solitario.Tests
             if (tavolo != null)
                 tavolo.Dispose();
             tavolo = null;
+            Application.DoEvents();
             Console.SetOut(console);
             Thread.CurrentThread.CurrentCulture = cultura;
         }
 
         /// <summary>
-        /// Starts the program as startTimer does: with an Italian voice (voice mode) unless
+        /// Shows the window and starts the game as startTimer does: with an Italian voice (voice mode) unless
         /// conVoce is false, and with Salta Intro and Silenzioso set as given.
         /// </summary>
         protected void Avvia(bool conVoce, bool silenzioso, bool saltaIntro)
@@ -73,6 +74,7 @@ namespace Solitario.Tests
             tavolo = new Tavolo();
             Casella("silentCB").Checked = silenzioso;
             Casella("skipIntroCB").Checked = saltaIntro;
+            tavolo.Show();
             Chiama("startTimer_Tick", null, EventArgs.Empty);
         }
 
