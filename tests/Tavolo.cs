@@ -65,8 +65,8 @@ namespace Solitario.Tests
         }
 
         /// <summary>
-        /// Shows the window and starts the game as startTimer does: with an Italian voice (voice mode) unless
-        /// conVoce is false, and with Salta Intro and Silenzioso set as given.
+        /// Shows the window and starts the game as startTimer does: with an Italian voice (voice
+        /// mode) unless conVoce is false, and with Salta Intro and Silenzioso set as given.
         /// </summary>
         protected void Avvia(bool conVoce, bool silenzioso, bool saltaIntro)
         {
