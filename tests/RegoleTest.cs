@@ -50,7 +50,7 @@ namespace Solitario.Tests
 
             Clic(1, 1, MouseButtons.Right);
             Assert.AreEqual("7 di coppe", InMano.getName());
-            Assert.AreEqual(0, Campo<System.Collections.Generic.List<CardSol>>("mazzo").Count);
+            Assert.AreEqual(0, Mazzo.Count);
 
             tavolo.Premi(Keys.Control | Keys.P);
             tavolo.Premi(Keys.D1);
@@ -78,7 +78,7 @@ namespace Solitario.Tests
 
             Clic(2, 1, MouseButtons.Right);
             Assert.AreEqual("9 di spade", InMano.getName());
-            Assert.AreEqual("7 di coppe", Campo<System.Collections.Generic.List<CardSol>>("mazzo").Single().getName());
+            Assert.AreEqual("7 di coppe", Mazzo.Single().getName());
             Clic(1, 1, MouseButtons.Right);
             Assert.AreEqual(0, Pila(1).Count);
             Clic(1, 1, MouseButtons.Left);

@@ -94,19 +94,11 @@ namespace Solitario.Tests
                     continue;
                 dialoghi.Add(f);
                 bool si = risposta(f);
-                var bottoni = Tutti<Button>(f);
+                var bottoni = f.Controls.OfType<Button>().ToList();
                 Button b = bottoni.FirstOrDefault(x => x.Text == "OK") ??
                     bottoni.First(x => x.Text == (si ? "Yes" : "No"));
                 b.PerformClick();
             }
-        }
-
-        protected static List<T> Tutti<T>(Control c) where T : Control
-        {
-            var lista = c.Controls.OfType<T>().ToList();
-            foreach (Control figlio in c.Controls)
-                lista.AddRange(Tutti<T>(figlio));
-            return lista;
         }
 
         protected object Chiama(string metodo, params object[] argomenti)
@@ -151,9 +143,14 @@ namespace Solitario.Tests
         /// <summary>the values of every card on the table and in hand, in order</summary>
         protected IEnumerable<int> Carte()
         {
-            return Campo<List<CardSol>>("mazzo").Concat(Enumerable.Range(1, 7).SelectMany(n => Pila(n)))
+            return Mazzo.Concat(Enumerable.Range(1, 7).SelectMany(n => Pila(n)))
                 .Concat(Enum.GetValues(typeof(Seme)).Cast<Seme>().SelectMany(s => Seme(s)))
                 .Concat(new[] { InMano }).Select(c => c.getValue()).Where(v => v > 0).OrderBy(v => v);
+        }
+
+        internal List<CardSol> Mazzo
+        {
+            get { return Campo<List<CardSol>>("mazzo"); }
         }
 
         internal CardSol InMano
@@ -168,9 +165,8 @@ namespace Solitario.Tests
         /// </summary>
         protected void Disponi(int inMano, int[] mazzo, int[][] pile, int bastoni = 0, int spade = 0, int coppe = 0, int denari = 0)
         {
-            var m = Campo<List<CardSol>>("mazzo");
-            m.Clear();
-            m.AddRange(mazzo.Select(v => new CardSol(v)));
+            Mazzo.Clear();
+            Mazzo.AddRange(mazzo.Select(v => new CardSol(v)));
             for (int n = 1; n <= 7; n++)
             {
                 Pila(n).Clear();
