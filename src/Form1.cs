@@ -1219,6 +1219,9 @@ namespace Solitario {
                 playSound("italianSynthNeeded", 6800);
                 silentCB.Checked = true;
                 silentCB.Enabled = false;
+                // A disabled box takes no focus: the next one in tab order becomes the active
+                // control, or under Mono no key reaches ProcessCmdKey after a dialog closes.
+                ActiveControl = skipIntroCB;
             }
             try {
                 synth.SelectVoice(voice);

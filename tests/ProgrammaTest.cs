@@ -19,12 +19,12 @@ namespace Solitario.Tests
         public static readonly string Config = Path.Combine(Cartella, "solitarioConfig.ini");
         readonly Process processo;
         readonly StringBuilder uscita = new StringBuilder();
+        readonly string[] prima = Finestre();
         public readonly string Finestra;
 
-        public Programma(string lingua, string config)
+        public Programma(string lingua, string config, string attesa = "Posizione Attendo input")
         {
             File.WriteAllText(Config, config);
-            var prima = Finestre();
             var avvio = new ProcessStartInfo("mono", "Solitario.exe")
             {
                 WorkingDirectory = Cartella,
@@ -37,8 +37,16 @@ namespace Solitario.Tests
             processo = Process.Start(avvio);
             processo.OutputDataReceived += (s, e) => { lock (uscita) uscita.AppendLine(e.Data); };
             processo.BeginOutputReadLine();
-            Assert.IsTrue(Attendi("Posizione Attendo input"), Uscita);
+            Assert.IsTrue(Attendi(attesa), Uscita);
             Finestra = Finestre().Except(prima).First();
+        }
+
+        /// <summary>The dialog opened over the main window: it has the same title.</summary>
+        public string Dialogo()
+        {
+            for (int i = 0; i < 150 && Finestre().Except(prima).Count() < 2; i++)
+                Thread.Sleep(100);
+            return Finestre().Except(prima).Except(new[] { Finestra }).First();
         }
 
         static string[] Finestre()
@@ -146,6 +154,34 @@ namespace Solitario.Tests
                 Assert.IsTrue(gioco.Terminato());
             }
             CollectionAssert.AreEqual(new[] { "SILENT=True", "SKIPINTRO=True" }, File.ReadAllLines(Programma.Config));
+        }
+
+        [Test]
+        public void senza_voce_italiana_i_tasti_arrivano_al_gioco_dopo_il_dialogo_dell_intro()
+        {
+            // a window manager moves the focus between the main window and its dialogs
+            var gestore = Process.Start(new ProcessStartInfo("openbox") { UseShellExecute = false, RedirectStandardError = true });
+            Thread.Sleep(1000);
+            try
+            {
+                using (var gioco = new Programma("C.UTF-8", "SILENT=False\nSKIPINTRO=False\n", "Voce invariante"))
+                {
+                    // OK sits near the bottom right corner of the dialog, whatever its scale
+                    string dialogo = gioco.Dialogo();
+                    var misure = Programma.Esegui("xdotool", "getwindowgeometry --shell " + dialogo).Split('\n')
+                        .Where(riga => riga.StartsWith("WIDTH=") || riga.StartsWith("HEIGHT=")).Select(riga => int.Parse(riga.Split('=')[1])).ToArray();
+                    Thread.Sleep(1000);
+                    Programma.Esegui("xdotool", "mousemove --window " + dialogo + " " + misure[0] * 503 / 570 + " " + misure[1] * 396 / 421 + " click 1");
+                    Assert.IsTrue(gioco.Attendi("Posizione Attendo input"), gioco.Uscita);
+                    gioco.Tasti("7");
+
+                    Assert.IsTrue(gioco.Attendi("scartata"), gioco.Uscita);
+                }
+            }
+            finally
+            {
+                gestore.Kill();
+            }
         }
 
         [Test]
