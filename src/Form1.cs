@@ -113,7 +113,7 @@ namespace Solitario {
             // writes it as "SILENT=True" and "SKIPINTRO=False".
             ConfigFileName = AppPath + "\\solitarioConfig.ini";
             if(System.IO.File.Exists(ConfigFileName)) {
-                string[] fileLines = null;
+                string[] fileLines = new string[0];
                 try {
                     fileLines = System.IO.File.ReadAllLines(ConfigFileName, System.Text.Encoding.UTF8);
                 } catch(Exception ex) {
@@ -390,6 +390,7 @@ namespace Solitario {
             // scelta is reset, so a stale pile number from an earlier move cannot be used before
             // the player chooses.
             scelta = 0;
+            rightButtonPressed = false;
             allowUserInput(true);
             state = State.WAITSPOSTAMENTO;
             input = Input.WAIT;
@@ -504,6 +505,7 @@ namespace Solitario {
             if(scelta >= 1 && scelta <= 7) {
                 Result res = mettiAltreCarte(carta);
                 if(res == Result.OK) {
+                    rightButtonPressed = false;
                     grafica_mostraCancellaCarta();
                     state = State.PRENDICARTA;
                     input = Input.PESCACARTA;
@@ -848,7 +850,7 @@ namespace Solitario {
                 // In voice mode the game waits in WAITPOSIZIONE. Only Control+N or Control+Q,
                 // which are handled even while input is blocked, lead anywhere from there.
                 loadAndPlayClip("Control Enne per nuovo gioco. Control Ku per uscire");
-                allowUserInput(true);
+                allowUserInput(false);
                 state = State.WAITPOSIZIONE;
                 input = Input.WAIT;
             }
@@ -1284,7 +1286,8 @@ namespace Solitario {
             // these controls changes what a click selects.
             scelta = int.Parse(PB.Name.Substring(4, 1));
             // A right click picks a pile as the source of a move, and a left click picks the
-            // destination. A second right click before a left click plays the error sound.
+            // destination. A second right click while the lifted card waits for its destination
+            // plays the error sound.
             if(e.Button == MouseButtons.Right) {
                 // spostamento carta
                 if(rightButtonPressed) {
@@ -1345,16 +1348,17 @@ namespace Solitario {
                         break;
                 }
                 if(emptyPile) {
+                    rightButtonPressed = false;
                     showError();
                     return;
                 }
             }
-            if(cardsFinished && !continueMove) {
+            if(cardsFinished && !continueMove && state != State.WAITPOSIZIONE) {
                 Console.WriteLine("Ignora Control-P");
                 state = State.SPOSTAMENTO;
                 input = Input.SPOSTA;
                 mainLoop();
-            } else if(carta.getScartata() && !cardsFinished) {
+            } else if(carta.getScartata()) {
                 emptyPile = true;
                 Console.WriteLine("Non puoi fare un altro spostamento con una carta scartata in mano. Rimetti prima la carta scartata sulla pila scarti\n");
                 showError();
@@ -1381,7 +1385,7 @@ namespace Solitario {
                         input = Input.TRATTASPOSTAMENTO;
                         mainLoop();
                     }
-                } else if(!cardsFinished && carta.getTerra()) {
+                } else if(carta.getTerra()) {
                     emptyPile = true;
                     Console.WriteLine("Non puoi mettere una carta di terra sul mazzo");
                     showError();
@@ -1685,12 +1689,12 @@ namespace Solitario {
             loadAndPlayClip("Esci dal gioco");
             // Settings are saved on every exit path that goes through quitApp, including closing
             // the window, and then the process ends with Environment.Exit.
-            using(StreamWriter sw = new StreamWriter(ConfigFileName)) {
-                try {
+            try {
+                using(StreamWriter sw = new StreamWriter(ConfigFileName)) {
                     sw.WriteLine(INI_SILENT + "=" + this.silentCB.Checked.ToString());
                     sw.WriteLine(INI_SKIPINTRO + "=" + this.skipIntroCB.Checked.ToString());
-                } catch(Exception ex) {
                 }
+            } catch(Exception ex) {
             }
             Environment.Exit(0);
         }

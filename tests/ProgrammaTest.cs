@@ -22,10 +22,11 @@ namespace Solitario.Tests
         readonly string[] prima = Finestre();
         public readonly string Finestra;
 
-        public Programma(string lingua, string config, string attesa = "Posizione Attendo input")
+        public Programma(string lingua, string config, string attesa = "Posizione Attendo input", string comando = "mono Solitario.exe")
         {
-            File.WriteAllText(Config, config);
-            var avvio = new ProcessStartInfo("mono", "Solitario.exe")
+            if (config != null)
+                File.WriteAllText(Config, config);
+            var avvio = new ProcessStartInfo(comando.Remove(comando.IndexOf(' ')), comando.Substring(comando.IndexOf(' ') + 1))
             {
                 WorkingDirectory = Cartella,
                 UseShellExecute = false,
@@ -73,7 +74,7 @@ namespace Solitario.Tests
 
         public bool Terminato()
         {
-            return processo.WaitForExit(15000);
+            return processo.WaitForExit(15000) && processo.ExitCode == 0;
         }
 
         public static string Esegui(string comando, string argomenti)
@@ -108,6 +109,20 @@ namespace Solitario.Tests
                 StringAssert.Contains("[voce] Esci dal gioco", gioco.Uscita);
             }
             CollectionAssert.AreEqual(new[] { "SILENT=False", "SKIPINTRO=False" }, File.ReadAllLines(Programma.Config));
+
+            // a settings file that cannot be read or written: the boxes stay as designed (voice
+            // mode, the intro spoken) and Ctrl+Q still ends the game
+            File.WriteAllText(Programma.Config, "SILENT=True\nSKIPINTRO=True\n");
+            Programma.Esegui("chmod", "000 " + Programma.Config);
+            string senzaPermessi = Environment.UserName == "root" ? "setpriv --bounding-set=-dac_override,-dac_read_search mono Solitario.exe" : "mono Solitario.exe";
+            using (var gioco = new Programma(Voce, null, comando: senzaPermessi))
+            {
+                StringAssert.Contains("[voce] Gioco del solitario", gioco.Uscita);
+                gioco.Tasti("ctrl+q");
+
+                Assert.IsTrue(gioco.Terminato(), gioco.Uscita);
+            }
+            File.Delete(Programma.Config);
         }
 
         [Test]

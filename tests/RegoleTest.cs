@@ -68,6 +68,19 @@ namespace Solitario.Tests
             tavolo.Premi(Keys.Control | Keys.P);
             CollectionAssert.AreEqual(new[] { "Non puoi mettere una carta di terra sul mazzo", "Carta da giocare :9 di spade. scegli la pila di destinazione" }, Detto().Skip(Detto().Length - 2));
             Assert.AreEqual("9 di spade", InMano.getName());
+
+            // with the deck used up, the card lifted from a pile stays in hand as well
+            Disponi(27, new int[0], new[] { new[] { 18 } });
+            tavolo.Premi(Keys.D7);
+            tavolo.Premi(Keys.D7);
+            tavolo.Premi(Keys.Control | Keys.P);
+            Assert.AreEqual("Non puoi fare un altro spostamento con una carta scartata in mano. Rimetti prima la carta scartata sulla pila scarti", Detto().Last());
+            tavolo.Premi(Keys.D1);
+            CollectionAssert.AreEqual(new[] { "8 di spade", "7 di coppe" }, Pila(1).Select(c => c.getName()));
+            tavolo.Premi(Keys.D1);
+            tavolo.Premi(Keys.Control | Keys.P);
+            Assert.AreEqual("Non puoi mettere una carta di terra sul mazzo", Detto().Last());
+            Assert.AreEqual("7 di coppe", InMano.getName());
         }
 
         [Test]
