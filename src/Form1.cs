@@ -61,7 +61,7 @@ namespace Solitario {
                 string func = "";
                 for(int i = 0; i < fsm.Count(); ++i) {
                     var e = fsm[i];
-                    if(e.Source.Equals(source) && e.Input.Equals(input)) func = fsm[i].Func;
+                    if(e.Source.Equals(source) && e.Input.Equals(input)) func = e.Func;
                 }
                 return func;
             }
@@ -1428,11 +1428,10 @@ namespace Solitario {
         }
 
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            // Pressing Control alone arrives as ControlKey plus the Control modifier, and
-            // ControlKey has the same value as LButton | ShiftKey. So this branch matches a bare
-            // Control press. It is the key that interrupts stoppable speech, such as the intro,
-            // the help and the pile readouts.
-            if(keyData == (Keys.LButton | Keys.ShiftKey | Keys.Control)) {
+            // Pressing Control alone arrives as ControlKey plus the Control modifier. So this
+            // branch matches a bare Control press. It is the key that interrupts stoppable speech,
+            // such as the intro, the help and the pile readouts.
+            if(keyData == (Keys.ControlKey | Keys.Control)) {
                 if(isStoppable)
                     stopPlaying = true; 
                 return true;
@@ -1504,7 +1503,7 @@ namespace Solitario {
                 return true;
             }
             int k = (int)keyData;
-            if((int)keyData >= (int)Keys.NumPad1 && (int)keyData <= (int)Keys.NumPad7) {
+            if(k >= (int)Keys.NumPad1 && k <= (int)Keys.NumPad7) {
                 // This maps numeric keypad digits onto the top-row digit codes, so both keyboards
                 // select piles the same way. NumPad0 minus D0 is 96 - 48 = 48, so NumPad3 (99)
                 // becomes 51, which is D3.
@@ -1551,7 +1550,7 @@ namespace Solitario {
 
         private void visualVersion() {
             versionForm msgBox = new versionForm();
-            var result = msgBox.ShowDialog();
+            msgBox.ShowDialog();
         }
 
         private void myHelp() {
@@ -1578,7 +1577,7 @@ namespace Solitario {
 
         void visualHelp() {
             messageForm msgBox = new messageForm(1);
-            var result = msgBox.ShowDialog();
+            msgBox.ShowDialog();
         }
 
         void showError() {
