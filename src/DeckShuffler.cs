@@ -56,10 +56,7 @@ namespace Solitario
             m.Clear();
             for (int i = 0; i < 40; i++)
             {
-                int c = m1[i];
-                CardSol c1 = new CardSol(c);
-                m.Add(c1);
-                m[i] = c1;
+                m.Add(new CardSol(m1[i]));
             }
         }
 
