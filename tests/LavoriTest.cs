@@ -13,7 +13,7 @@ namespace Solitario.Tests
     public class LavoriTest : ProvaTavolo
     {
         [Test]
-        public void J1_avvio_senza_voce_italiana_forza_il_silenzio_e_mostra_l_intro()
+        public void avvio_senza_voce_italiana_forza_il_silenzio_e_mostra_l_intro()
         {
             Avvia(false, false, false);
 
@@ -29,7 +29,7 @@ namespace Solitario.Tests
         }
 
         [Test]
-        public void J2_la_distribuzione_usa_40_carte_e_annuncia_pile_di_terra_e_semi()
+        public void la_distribuzione_usa_40_carte_e_annuncia_pile_di_terra_e_semi()
         {
             Avvia(true, false, true);
 
@@ -45,7 +45,7 @@ namespace Solitario.Tests
         }
 
         [Test]
-        public void J3_la_carta_pescata_va_da_sola_sul_seme_se_puo_altrimenti_si_chiede_dove()
+        public void la_carta_pescata_va_da_sola_sul_seme_se_puo_altrimenti_si_chiede_dove()
         {
             Avvia(true, false, true);
             Disponi(27, new[] { 25, 32, 31 }, new int[0][]);
@@ -60,7 +60,7 @@ namespace Solitario.Tests
         }
 
         [Test]
-        public void J4_la_carta_in_mano_si_posa_con_i_tasti_o_con_il_clic_sinistro()
+        public void la_carta_in_mano_si_posa_con_i_tasti_o_con_il_clic_sinistro()
         {
             Avvia(true, false, true);
             Disponi(4, new[] { 18, 28 }, new[] { new[] { 25 } });
@@ -76,7 +76,7 @@ namespace Solitario.Tests
         }
 
         [Test]
-        public void J5_lo_spostamento_rimette_la_carta_nel_mazzo_e_solleva_la_cima_della_pila()
+        public void lo_spostamento_rimette_la_carta_nel_mazzo_e_solleva_la_cima_della_pila()
         {
             Avvia(true, false, true);
             Disponi(27, new int[0], new[] { new int[0], new[] { 19, 2 } }, bastoni: 1);
@@ -98,7 +98,7 @@ namespace Solitario.Tests
         }
 
         [Test]
-        public void J6_finito_il_mazzo_restano_gli_spostamenti_fino_alla_vittoria()
+        public void finito_il_mazzo_restano_gli_spostamenti_fino_alla_vittoria()
         {
             Avvia(true, false, true);
             Disponi(40, new int[0], new[] { new[] { 39 } }, 10, 10, 10, 8);
@@ -115,7 +115,7 @@ namespace Solitario.Tests
         }
 
         [Test]
-        public void J7_chi_si_arrende_in_silenzio_sceglie_una_nuova_partita()
+        public void chi_si_arrende_in_silenzio_sceglie_una_nuova_partita()
         {
             Avvia(true, true, true);
             uscita.GetStringBuilder().Clear();
@@ -130,7 +130,7 @@ namespace Solitario.Tests
         }
 
         [Test]
-        public void J8_nuovo_gioco_da_tastiera_e_dal_menu()
+        public void nuovo_gioco_da_tastiera_e_dal_menu()
         {
             Avvia(true, false, true);
             Disponi(4, new[] { 18 }, new[] { new[] { 26, 15, 4 } });
@@ -145,7 +145,7 @@ namespace Solitario.Tests
         }
 
         [Test]
-        public void J10_il_menu_aiuto_mostra_la_pagina_di_aiuto()
+        public void il_menu_aiuto_mostra_la_pagina_di_aiuto()
         {
             Avvia(true, true, true);
             bool casella = true;
@@ -160,7 +160,7 @@ namespace Solitario.Tests
         }
 
         [Test]
-        public void J12_control_S_e_control_K_cambiano_silenzio_e_intro_e_lo_annunciano()
+        public void control_S_e_control_K_cambiano_silenzio_e_intro_e_lo_annunciano()
         {
             Avvia(true, false, true);
 
@@ -175,7 +175,7 @@ namespace Solitario.Tests
         }
 
         [Test]
-        public void J13_control_T_U_R_leggono_pile_di_terra_semi_e_scarti()
+        public void control_T_U_R_leggono_pile_di_terra_semi_e_scarti()
         {
             Avvia(true, false, true);
             Disponi(27, new int[0], new[] { new[] { 25 }, new int[0], new int[0], new int[0], new int[0], new int[0], new[] { 18 } }, bastoni: 2);

@@ -98,7 +98,7 @@ namespace Solitario.Tests
         const string Voce = "it_IT.UTF-8";
 
         [Test]
-        public void J9_control_Q_esce_e_salva_silenzio_e_intro()
+        public void control_Q_esce_e_salva_silenzio_e_intro()
         {
             using (var gioco = new Programma(Voce, "SILENT=False\nSKIPINTRO=True\nNOTA=vecchia\n"))
             {
@@ -126,7 +126,7 @@ namespace Solitario.Tests
         }
 
         [Test]
-        public void J9_il_menu_Esci_e_la_chiusura_della_finestra_salvano_e_escono()
+        public void il_menu_Esci_e_la_chiusura_della_finestra_salvano_e_escono()
         {
             using (var gioco = new Programma(Voce, "SILENT=True\nSKIPINTRO=True\nNOTA=vecchia\n"))
             {
@@ -145,7 +145,7 @@ namespace Solitario.Tests
         }
 
         [Test]
-        public void J11_control_V_pronuncia_la_versione_dell_eseguibile()
+        public void control_V_pronuncia_la_versione_dell_eseguibile()
         {
             using (var gioco = new Programma(Voce, "SILENT=False\nSKIPINTRO=True\n"))
             {
@@ -156,7 +156,7 @@ namespace Solitario.Tests
         }
 
         [Test]
-        public void J7_in_silenzio_No_a_nuova_partita_esce_dal_gioco()
+        public void in_silenzio_No_a_nuova_partita_esce_dal_gioco()
         {
             using (var gioco = new Programma(Voce, "SILENT=True\nSKIPINTRO=True\nNOTA=vecchia\n"))
             {
