@@ -131,7 +131,6 @@ namespace Solitario.Tests
         {
             Avvia(true, false, true);
             Disponi(27, new int[0], new[] { new[] { 25 } });
-            IntPtr finestra = tavolo.Handle;
             // Control is pressed while "Pile di terra" is spoken; the form reads it at its next pump
             var interruttore = new Interruttore { Quando = "[voce] Pile di terra" };
             interruttore.Allora = () => tavolo.BeginInvoke((MethodInvoker)(() => tavolo.Premi(Keys.ControlKey | Keys.Control)));
